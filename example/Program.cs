@@ -1,0 +1,16 @@
+// The library's public calls, run against the stand-in back end in stubs/.
+using System;
+using App.Grpc.Protobuf.Common.v1.DTO;
+using App.Grpc.Protobuf.Manufacturing.v1;
+using App.Grpc.Protobuf.StandIn;
+
+var channel = new StandInChannel(
+    new CommonLookupResDto { Id = "cut", Name = "Cutting" },
+    new CommonLookupResDto { Id = "weld", Name = "Welding" },
+    new CommonLookupResDto { Id = "paint", Name = "Painting" });
+
+var taskTypes = new TaskType.TaskTypeClient(channel);
+Console.WriteLine("LookupGetById:     " + taskTypes.LookupGetById(new CommonActionByIdReqDto { Id = "weld" }));
+Console.WriteLine("LookupGetAllByIds: " + taskTypes.LookupGetAllByIds(new CommonActionByIdsReqDto { Ids = { "cut", "paint" } }));
+Console.WriteLine("LookupGetAll:      " + await taskTypes.LookupGetAllAsync(new CommonGetAllReqDto()));
+Console.WriteLine("LookupGetPage:     " + taskTypes.LookupGetPage(new CommonGetPageReqDto { PageNumber = 2, PageSize = 2 }));
