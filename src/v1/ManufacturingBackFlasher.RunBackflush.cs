@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Grpc.Core;
 using App.Grpc.Protobuf.Manufacturing.v1.DTO;
+using static App.Grpc.Protobuf.Manufacturing.v1.AbstractClientCaller;
 
 namespace App.Grpc.Protobuf.Manufacturing.v1
 {
