@@ -1,7 +1,7 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using gcv = System.Runtime.CompilerServices.GeneratedCodeAttribute;
+using gcv = System.CodeDom.Compiler.GeneratedCodeAttribute;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
