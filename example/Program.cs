@@ -3,6 +3,9 @@ using System;
 using App.Grpc.Protobuf.Common.v1.DTO;
 using App.Grpc.Protobuf.Manufacturing.v1;
 using App.Grpc.Protobuf.Manufacturing.v1.DTO;
+using App.Grpc.Protobuf.Manufacturing.Scheduling.v1;
+using App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO;
+using Google.Protobuf.WellKnownTypes;
 using App.Grpc.Protobuf.StandIn;
 
 var channel = new StandInChannel(
@@ -24,3 +27,8 @@ var backflushed = await TortaLixService.ManufacturingBackFlasherService.ProcessB
     },
     new ProcessBackflushRequest());
 Console.WriteLine("ProcessBackflush:  answered " + backflushed.GetType().Name);
+
+var scheduling = new Scheduling.SchedulingClient(channel);
+var monday = Timestamp.FromDateTime(new DateTime(2026, 12, 14, 6, 0, 0, DateTimeKind.Utc));
+Console.WriteLine("GetGantt:          " + scheduling.GetGantt(new GetGanttRequest { HorizonStartUtc = monday, Priority = 2 }));
+Console.WriteLine("LockOperations:    " + scheduling.LockOperations(new LockOperationsRequest { OperationIds = { "op-1", "op-2" } }));

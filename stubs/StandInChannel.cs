@@ -2,16 +2,21 @@
 // replacement, not a rebuild of it. StandInChannel is a Grpc.Core ChannelBase whose CallInvoker
 // answers unary calls, so the generated clients run on it as they run on a real channel. Each
 // request and each response passes through the Method's own marshallers, as a wire would carry it.
-// TaskType lookups answer from the task types the channel was given. A method it doesn't know
-// fails with StatusCode.Unimplemented.
+// TaskType lookups answer from the task types the channel was given. A Scheduling call answers
+// status 200, with data whose fields take the request's values where name and type match, also one
+// level down in message fields (one element for a repeated one). A method it doesn't know fails
+// with StatusCode.Unimplemented.
 using System;
 using System.Buffers;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Google.Protobuf;
+using Google.Protobuf.Reflection;
 using Grpc.Core;
 using App.Grpc.Protobuf.Common.v1.DTO;
+using App.Grpc.Protobuf.Manufacturing.Scheduling.v1;
 
 namespace App.Grpc.Protobuf.StandIn
 {
@@ -92,8 +97,73 @@ namespace App.Grpc.Protobuf.StandIn
                     data.Items.Add(taskTypes.Skip((page.PageNumber - 1) * page.PageSize).Take(page.PageSize));
                     return new CommonLookupPageResDtoMessage { Status = 200, Data = data };
             }
+            var scheduling = SchedulingV1Reflection.Descriptor.Services[0];
+            if (service == scheduling.FullName && scheduling.FindMethodByName(name) != null)
+            {
+                var response = (IMessage)Activator.CreateInstance(responseType);
+                response.Descriptor.FindFieldByName("status").Accessor.SetValue(response, 200);
+                var data = response.Descriptor.FindFieldByName("data");
+                data.Accessor.SetValue(response, Fill(data.MessageType, request, true, out _));
+                return response;
+            }
             throw Unimplemented(service + "/" + name);
         }
+
+        /// <summary>
+        /// A new message of the given type whose fields take the request's values where name and type
+        /// match; when deeper, a message field that has no such match is filled the same way from the
+        /// request (one element for a repeated one), and kept only when something was filled in it.
+        /// </summary>
+        static IMessage Fill(MessageDescriptor type, IMessage request, bool deeper, out bool filled)
+        {
+            var target = (IMessage)Activator.CreateInstance(type.ClrType);
+            filled = false;
+            foreach (var field in type.Fields.InFieldNumberOrder())
+            {
+                var source = request.Descriptor.FindFieldByName(field.Name);
+                if (source != null && SameType(source, field))
+                {
+                    var value = source.Accessor.GetValue(request);
+                    if (field.IsRepeated)
+                    {
+                        var list = (IList)field.Accessor.GetValue(target);
+                        foreach (var item in (IList)value)
+                        {
+                            list.Add(item);
+                        }
+                        filled |= list.Count > 0;
+                    }
+                    else if (!Equals(value, field.Accessor.GetValue(target)))
+                    {
+                        field.Accessor.SetValue(target, value);
+                        filled = true;
+                    }
+                }
+                else if (deeper && field.FieldType == FieldType.Message && !field.IsMap)
+                {
+                    var inner = Fill(field.MessageType, request, false, out var innerFilled);
+                    if (!innerFilled)
+                    {
+                        continue;
+                    }
+                    if (field.IsRepeated)
+                    {
+                        ((IList)field.Accessor.GetValue(target)).Add(inner);
+                    }
+                    else
+                    {
+                        field.Accessor.SetValue(target, inner);
+                    }
+                    filled = true;
+                }
+            }
+            return target;
+        }
+
+        static bool SameType(FieldDescriptor a, FieldDescriptor b)
+            => !a.IsMap && !b.IsMap && a.FieldType == b.FieldType && a.IsRepeated == b.IsRepeated
+                && (a.FieldType != FieldType.Message || a.MessageType.FullName == b.MessageType.FullName)
+                && (a.FieldType != FieldType.Enum || a.EnumType.FullName == b.EnumType.FullName);
 
         static CommonLookupListResDtoMessage LookupList(IEnumerable<CommonLookupResDto> items)
         {

@@ -6,9 +6,32 @@ namespace App.Grpc.Protobuf.Manufacturing.Scheduling.v1 {
   /// <summary>Service contract for production scheduling (Gantt, move operations).</summary>
   public static partial class Scheduling
   {
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+    static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, grpc::SerializationContext context)
+    {
+      if (message is global::Google.Protobuf.IBufferMessage)
+      {
+        context.SetPayloadLength(message.CalculateSize());
+        global::Google.Protobuf.MessageExtensions.WriteTo(message, context.GetBufferWriter());
+        context.Complete();
+        return;
+      }
+      context.Complete(global::Google.Protobuf.MessageExtensions.ToByteArray(message));
+    }
+
     static class __Helper_MessageCache<T>
     {
       public static readonly bool IsBufferMessage = global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::Google.Protobuf.IBufferMessage)).IsAssignableFrom(typeof(T));
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+    static T __Helper_DeserializeMessage<T>(grpc::DeserializationContext context, global::Google.Protobuf.MessageParser<T> parser) where T : global::Google.Protobuf.IMessage<T>
+    {
+      if (__Helper_MessageCache<T>.IsBufferMessage)
+      {
+        return parser.ParseFrom(context.PayloadAsReadOnlySequence());
+      }
+      return parser.ParseFrom(context.PayloadAsNewBuffer());
     }
 
     /// <summary>Client for Scheduling</summary>
@@ -218,6 +241,474 @@ namespace App.Grpc.Protobuf.Manufacturing.Scheduling.v1 {
       public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RollbackScheduleVersionResDtoMessage RollbackScheduleVersion(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RollbackScheduleVersionRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
       {
         return RollbackScheduleVersion(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RollbackScheduleVersionResDtoMessage RollbackScheduleVersion(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RollbackScheduleVersionRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RollbackScheduleVersion, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RollbackScheduleVersionResDtoMessage> RollbackScheduleVersionAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RollbackScheduleVersionRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return RollbackScheduleVersionAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RollbackScheduleVersionResDtoMessage> RollbackScheduleVersionAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RollbackScheduleVersionRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RollbackScheduleVersion, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScheduleVersionDiffResDtoMessage GetScheduleVersionDiff(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScheduleVersionDiffRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetScheduleVersionDiff(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScheduleVersionDiffResDtoMessage GetScheduleVersionDiff(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScheduleVersionDiffRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetScheduleVersionDiff, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScheduleVersionDiffResDtoMessage> GetScheduleVersionDiffAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScheduleVersionDiffRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetScheduleVersionDiffAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScheduleVersionDiffResDtoMessage> GetScheduleVersionDiffAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScheduleVersionDiffRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetScheduleVersionDiff, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsResDtoMessage LockOperations(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return LockOperations(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsResDtoMessage LockOperations(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_LockOperations, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsResDtoMessage> LockOperationsAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return LockOperationsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsResDtoMessage> LockOperationsAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_LockOperations, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsResDtoMessage UnlockOperations(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UnlockOperationsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return UnlockOperations(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsResDtoMessage UnlockOperations(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UnlockOperationsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UnlockOperations, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsResDtoMessage> UnlockOperationsAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UnlockOperationsRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return UnlockOperationsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.LockOperationsResDtoMessage> UnlockOperationsAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UnlockOperationsRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UnlockOperations, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetFreezePolicyResDtoMessage GetFreezePolicy(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetFreezePolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetFreezePolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetFreezePolicyResDtoMessage GetFreezePolicy(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetFreezePolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetFreezePolicy, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetFreezePolicyResDtoMessage> GetFreezePolicyAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetFreezePolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetFreezePolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetFreezePolicyResDtoMessage> GetFreezePolicyAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetFreezePolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetFreezePolicy, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateFreezePolicyResDtoMessage UpdateFreezePolicy(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateFreezePolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return UpdateFreezePolicy(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateFreezePolicyResDtoMessage UpdateFreezePolicy(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateFreezePolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateFreezePolicy, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateFreezePolicyResDtoMessage> UpdateFreezePolicyAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateFreezePolicyRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return UpdateFreezePolicyAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateFreezePolicyResDtoMessage> UpdateFreezePolicyAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateFreezePolicyRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateFreezePolicy, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDispatchListResDtoMessage GetDispatchList(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDispatchListRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetDispatchList(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDispatchListResDtoMessage GetDispatchList(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDispatchListRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDispatchList, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDispatchListResDtoMessage> GetDispatchListAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDispatchListRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetDispatchListAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDispatchListResDtoMessage> GetDispatchListAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDispatchListRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDispatchList, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingKpisResDtoMessage GetSchedulingKpis(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingKpisRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetSchedulingKpis(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingKpisResDtoMessage GetSchedulingKpis(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingKpisRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetSchedulingKpis, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingKpisResDtoMessage> GetSchedulingKpisAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingKpisRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetSchedulingKpisAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingKpisResDtoMessage> GetSchedulingKpisAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingKpisRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetSchedulingKpis, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage StartOperation(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.StartOperationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return StartOperation(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage StartOperation(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.StartOperationRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_StartOperation, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage> StartOperationAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.StartOperationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return StartOperationAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage> StartOperationAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.StartOperationRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_StartOperation, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage PauseOperation(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PauseOperationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return PauseOperation(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage PauseOperation(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PauseOperationRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_PauseOperation, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage> PauseOperationAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PauseOperationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return PauseOperationAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage> PauseOperationAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PauseOperationRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_PauseOperation, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage ResumeOperation(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ResumeOperationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return ResumeOperation(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage ResumeOperation(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ResumeOperationRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ResumeOperation, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage> ResumeOperationAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ResumeOperationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return ResumeOperationAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage> ResumeOperationAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ResumeOperationRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ResumeOperation, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage CompleteOperation(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompleteOperationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return CompleteOperation(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage CompleteOperation(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompleteOperationRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_CompleteOperation, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage> CompleteOperationAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompleteOperationRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return CompleteOperationAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OperationExecutionResDtoMessage> CompleteOperationAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompleteOperationRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_CompleteOperation, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ReportDowntimeResDtoMessage ReportDowntime(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ReportDowntimeRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return ReportDowntime(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ReportDowntimeResDtoMessage ReportDowntime(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ReportDowntimeRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ReportDowntime, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ReportDowntimeResDtoMessage> ReportDowntimeAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ReportDowntimeRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return ReportDowntimeAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ReportDowntimeResDtoMessage> ReportDowntimeAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ReportDowntimeRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ReportDowntime, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDowntimeResDtoMessage GetDowntime(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDowntimeRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetDowntime(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDowntimeResDtoMessage GetDowntime(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDowntimeRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetDowntime, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDowntimeResDtoMessage> GetDowntimeAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDowntimeRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetDowntimeAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDowntimeResDtoMessage> GetDowntimeAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetDowntimeRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetDowntime, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CreateScenarioResDtoMessage CreateScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CreateScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return CreateScenario(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CreateScenarioResDtoMessage CreateScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CreateScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_CreateScenario, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CreateScenarioResDtoMessage> CreateScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CreateScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return CreateScenarioAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CreateScenarioResDtoMessage> CreateScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CreateScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_CreateScenario, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompareScenariosResDtoMessage CompareScenarios(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompareScenariosRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return CompareScenarios(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompareScenariosResDtoMessage CompareScenarios(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompareScenariosRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_CompareScenarios, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompareScenariosResDtoMessage> CompareScenariosAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompareScenariosRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return CompareScenariosAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompareScenariosResDtoMessage> CompareScenariosAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CompareScenariosRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_CompareScenarios, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PromoteScenarioResDtoMessage PromoteScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PromoteScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return PromoteScenario(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PromoteScenarioResDtoMessage PromoteScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PromoteScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_PromoteScenario, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PromoteScenarioResDtoMessage> PromoteScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PromoteScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return PromoteScenarioAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PromoteScenarioResDtoMessage> PromoteScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.PromoteScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_PromoteScenario, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScenariosResDtoMessage GetScenarios(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScenariosRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetScenarios(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScenariosResDtoMessage GetScenarios(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScenariosRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetScenarios, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScenariosResDtoMessage> GetScenariosAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScenariosRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetScenariosAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScenariosResDtoMessage> GetScenariosAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetScenariosRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetScenarios, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage UpdateScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return UpdateScenario(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage UpdateScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_UpdateScenario, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage> UpdateScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return UpdateScenarioAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage> UpdateScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.UpdateScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_UpdateScenario, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage CloneScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CloneScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return CloneScenario(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage CloneScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CloneScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_CloneScenario, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage> CloneScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CloneScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return CloneScenarioAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage> CloneScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.CloneScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_CloneScenario, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage ArchiveScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ArchiveScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return ArchiveScenario(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage ArchiveScenario(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ArchiveScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_ArchiveScenario, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage> ArchiveScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ArchiveScenarioRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return ArchiveScenarioAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ScenarioActionResDtoMessage> ArchiveScenarioAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.ArchiveScenarioRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_ArchiveScenario, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetMaterialReadinessResDtoMessage GetMaterialReadiness(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetMaterialReadinessRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetMaterialReadiness(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetMaterialReadinessResDtoMessage GetMaterialReadiness(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetMaterialReadinessRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetMaterialReadiness, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetMaterialReadinessResDtoMessage> GetMaterialReadinessAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetMaterialReadinessRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetMaterialReadinessAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetMaterialReadinessResDtoMessage> GetMaterialReadinessAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetMaterialReadinessRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetMaterialReadiness, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingReadinessResDtoMessage GetSchedulingReadiness(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingReadinessRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetSchedulingReadiness(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingReadinessResDtoMessage GetSchedulingReadiness(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingReadinessRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetSchedulingReadiness, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingReadinessResDtoMessage> GetSchedulingReadinessAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingReadinessRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetSchedulingReadinessAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingReadinessResDtoMessage> GetSchedulingReadinessAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetSchedulingReadinessRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetSchedulingReadiness, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OverrideCapacityResDtoMessage OverrideCapacity(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OverrideCapacityRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return OverrideCapacity(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OverrideCapacityResDtoMessage OverrideCapacity(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OverrideCapacityRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_OverrideCapacity, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OverrideCapacityResDtoMessage> OverrideCapacityAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OverrideCapacityRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return OverrideCapacityAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OverrideCapacityResDtoMessage> OverrideCapacityAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.OverrideCapacityRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_OverrideCapacity, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetCapacityOverridesResDtoMessage GetCapacityOverrides(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetCapacityOverridesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetCapacityOverrides(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetCapacityOverridesResDtoMessage GetCapacityOverrides(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetCapacityOverridesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetCapacityOverrides, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetCapacityOverridesResDtoMessage> GetCapacityOverridesAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetCapacityOverridesRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetCapacityOverridesAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetCapacityOverridesResDtoMessage> GetCapacityOverridesAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetCapacityOverridesRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetCapacityOverrides, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RequestPublishApprovalResDtoMessage RequestPublishApproval(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RequestPublishApprovalRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return RequestPublishApproval(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RequestPublishApprovalResDtoMessage RequestPublishApproval(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RequestPublishApprovalRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_RequestPublishApproval, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RequestPublishApprovalResDtoMessage> RequestPublishApprovalAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RequestPublishApprovalRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return RequestPublishApprovalAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RequestPublishApprovalResDtoMessage> RequestPublishApprovalAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.RequestPublishApprovalRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_RequestPublishApproval, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.DecidePublishApprovalResDtoMessage DecidePublishApproval(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.DecidePublishApprovalRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return DecidePublishApproval(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.DecidePublishApprovalResDtoMessage DecidePublishApproval(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.DecidePublishApprovalRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_DecidePublishApproval, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.DecidePublishApprovalResDtoMessage> DecidePublishApprovalAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.DecidePublishApprovalRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return DecidePublishApprovalAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.DecidePublishApprovalResDtoMessage> DecidePublishApprovalAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.DecidePublishApprovalRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_DecidePublishApproval, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetAuditTrailResDtoMessage GetAuditTrail(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetAuditTrailRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetAuditTrail(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetAuditTrailResDtoMessage GetAuditTrail(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetAuditTrailRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetAuditTrail, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetAuditTrailResDtoMessage> GetAuditTrailAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetAuditTrailRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetAuditTrailAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetAuditTrailResDtoMessage> GetAuditTrailAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetAuditTrailRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetAuditTrail, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetPriorityHistoryResDtoMessage GetPriorityHistory(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetPriorityHistoryRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetPriorityHistory(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetPriorityHistoryResDtoMessage GetPriorityHistory(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetPriorityHistoryRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetPriorityHistory, null, options, request);
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetPriorityHistoryResDtoMessage> GetPriorityHistoryAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetPriorityHistoryRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetPriorityHistoryAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetPriorityHistoryResDtoMessage> GetPriorityHistoryAsync(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetPriorityHistoryRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.AsyncUnaryCall(__Method_GetPriorityHistory, null, options, request);
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetConflictHistoryResDtoMessage GetConflictHistory(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetConflictHistoryRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default)
+      {
+        return GetConflictHistory(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+      }
+      public virtual global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetConflictHistoryResDtoMessage GetConflictHistory(global::App.Grpc.Protobuf.Manufacturing.Scheduling.v1.DTO.GetConflictHistoryRequest request, grpc::CallOptions options)
+      {
+        return CallInvoker.BlockingUnaryCall(__Method_GetConflictHistory, null, options, request);
       }
     }
 
