@@ -4,6 +4,10 @@ using App.Grpc.Protobuf.Manufacturing.v1;
 using Google.Protobuf.Reflection;
 using Xunit;
 
+// Google.Protobuf's FileDescriptor fills a shared, unlocked cache while a descriptor loads, so test
+// classes that load their first descriptors at the same time can corrupt it: run them one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class DescriptorTests
 {
     [Fact]
